@@ -850,37 +850,37 @@ namespace UV8D
 
         private void txtEnd1_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            txtBegin1_KeyPress(sender, e);
         }
 
         private void txtBegin2_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            txtBegin1_KeyPress(sender, e);
         }
 
         private void txtEnd2_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            txtBegin1_KeyPress(sender, e);
         }
 
         private void txtBegin3_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            txtBegin1_KeyPress(sender, e);
         }
 
         private void txtEnd3_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            txtBegin1_KeyPress(sender, e);
         }
 
         private void txtBegin4_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            txtBegin1_KeyPress(sender, e);
         }
 
         private void txtEnd4_KeyPress(object sender, KeyPressEventArgs e)
         {
-
+            txtBegin1_KeyPress(sender, e);
         }
     }
 }

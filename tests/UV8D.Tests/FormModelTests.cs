@@ -185,5 +185,22 @@ namespace UV8D.Tests
             });
             Assert.Equal(DialogResult.Cancel, result);
         }
+
+        [Fact]
+        public void BandBoxesTakeDigitsAndBackspaceOnly()
+        {
+            FormModel frm = Open(strRadio);
+            var miKeyPress = typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (string strName in aryBoxes)
+            {
+                bool[] aryDropped = new[] { 'a', '7', '\b' }.Select(chKey =>
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(chKey);
+                    miKeyPress.Invoke(Find<TextBox>(frm, strName), new object[] { e });
+                    return e.Handled;
+                }).ToArray();
+                Assert.True(new[] { true, false, false }.SequenceEqual(aryDropped), strName);
+            }
+        }
     }
 }
