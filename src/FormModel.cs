@@ -831,6 +831,7 @@ namespace UV8D
             {
                 ChangeState(true);
             }
+            dlg.Dispose();
         }
         #endregion
 
