@@ -8,7 +8,7 @@ namespace UV8D
     public partial class FormModel : Form
     {
 
-        #region 设置总览 步骤2
+        #region 公共数据
         /// <summary>
         /// Sixteen bytes hold four bands, each a begin and an end of two packed decimal bytes, in
         /// the order begin1, end1, begin2 and so on to end4. LoadConfig reads it when the form
@@ -222,7 +222,7 @@ namespace UV8D
             chkBand4.Enabled = flag;
         }
 
-        #region 设置总览 步骤3 计算频率
+        #region 计算频率
 
         /// <summary>
         /// 计算频率
@@ -277,7 +277,7 @@ namespace UV8D
 
         #endregion
 
-        #region 设置总览 步骤9 设置频率
+        #region 设置频率
 
         /// <summary>
         /// 设置频率
